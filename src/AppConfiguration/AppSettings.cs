@@ -1,0 +1,45 @@
+using System.CodeDom.Compiler;
+using System.Configuration;
+using System.Diagnostics;
+using Resources;
+
+namespace AppConfiguration
+{
+	[GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "17.12.0.0")]
+	internal sealed class AppSettings : ApplicationSettingsBase
+	{
+		private static AppSettings defaultInstance = (AppSettings)SettingsBase.Synchronized(new AppSettings());
+
+		[UserScopedSetting]
+		[DebuggerNonUserCode]
+		[DefaultSettingValue("")]
+		public string StoredText
+		{
+			get
+			{
+				object obj = ((ApplicationSettingsBase)this)[StringTable.Text293()];
+				if ((object)obj != null)
+				{
+					return (string)obj;
+				}
+				return null;
+			}
+			set
+			{
+				((ApplicationSettingsBase)this)[StringTable.Text293()] = value;
+			}
+		}
+
+		public AppSettings()
+		{
+		}
+
+		public static AppSettings Default
+		{
+			get
+			{
+				return defaultInstance;
+			}
+		}
+	}
+}
