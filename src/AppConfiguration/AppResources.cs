@@ -53,5 +53,18 @@ namespace AppConfiguration
 				return (Bitmap)LocalizedResources.GetObject(StringTable.Text392(), resourceCulture);
 			}
 		}
+
+		internal static Bitmap telephone
+		{
+			get
+			{
+				return (Bitmap)LocalizedResources.GetObject("telephone", resourceCulture);
+			}
+		}
+
+		internal static Bitmap AppIcon()
+		{
+			return (Bitmap)LocalizedResources.GetObject("AppIcon", resourceCulture);
+		}
 	}
 }

@@ -1,3 +1,4 @@
+using AppConfiguration;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -9,6 +10,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using HtmlAgilityPack;
+using HtmlDocument = HtmlAgilityPack.HtmlDocument;
 
 namespace MiriRia
 {
@@ -89,7 +91,7 @@ namespace MiriRia
 
         private async Task InitializeSessionAsync()
         {
-            var response = await _httpClient.GetAsync(Resources.StringTable.Text396(), _cancellationToken);
+            var response = await _httpClient.GetAsync(ConfigSettings.ToImeiQueryHost(Resources.StringTable.Text396()), _cancellationToken);
             response.EnsureSuccessStatusCode();
             var content = new HtmlDocument();
             content.LoadHtml(await response.Content.ReadAsStringAsync());
@@ -137,7 +139,7 @@ namespace MiriRia
             }
 
             // Download the CAPTCHA image
-            var imageBytes = await _httpClient.GetByteArrayAsync(img_url);
+            var imageBytes = await _httpClient.GetByteArrayAsync(ConfigSettings.ToImeiQueryHost(img_url));
             _captchaCode = await DisplayCaptchaAndGetResponseAsync(imageBytes);
         }
 
@@ -289,7 +291,7 @@ namespace MiriRia
                 { Resources.StringTable.Text407(), Resources.StringTable.Text341() }
             };
 
-            var response = await _httpClient.PostAsync(Resources.StringTable.Text408(), new FormUrlEncodedContent(row), _cancellationToken);
+            var response = await _httpClient.PostAsync(ConfigSettings.ToImeiQueryHost(Resources.StringTable.Text408()), new FormUrlEncodedContent(row), _cancellationToken);
             response.EnsureSuccessStatusCode();
 
             var content = await response.Content.ReadAsStringAsync();
@@ -379,7 +381,7 @@ namespace MiriRia
 
         private async Task<string> FetchCaptchaContentAsync()
         {
-            var response = await _httpClient.GetAsync(Resources.StringTable.Text396(), _cancellationToken);
+            var response = await _httpClient.GetAsync(ConfigSettings.ToImeiQueryHost(Resources.StringTable.Text396()), _cancellationToken);
             response.EnsureSuccessStatusCode();
             return await response.Content.ReadAsStringAsync();
         }

@@ -1,0 +1,54 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+// The program keeps its database, skin file and backups beside the working folder, which is
+// shared by the whole process, and its windows run on one thread: the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    /// <summary>
+    /// Runs each test in a fresh working folder, where the program makes its own ytdatabase.db.
+    /// </summary>
+    public abstract class ProgramTest : IDisposable
+    {
+        private readonly string previousFolder = Environment.CurrentDirectory;
+        protected readonly string Folder = Path.Combine(Path.GetTempPath(), "miriria-test-" + Guid.NewGuid().ToString("N"));
+
+        protected ProgramTest()
+        {
+            Directory.CreateDirectory(Folder);
+            Environment.CurrentDirectory = Folder;
+        }
+
+        public virtual void Dispose()
+        {
+            Environment.CurrentDirectory = previousFolder;
+            try { Directory.Delete(Folder, true); } catch (IOException) { }
+        }
+
+        /// <summary>Reads a private field, such as a designer control, by its name.</summary>
+        protected static T Field<T>(object owner, string name) =>
+            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+
+        /// <summary>Calls a private method, such as a click handler, by its name.</summary>
+        protected static object Call(object owner, string name, params object[] args) =>
+            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
+
+        /// <summary>Pumps window messages until the condition holds or the time runs out.</summary>
+        protected static void WaitFor(Func<bool> condition, int seconds = 30)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!condition() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            Assert.True(condition(), "timed out");
+        }
+    }
+}
