@@ -51,4 +51,31 @@ namespace Tests
             Assert.True(condition(), "timed out");
         }
     }
+
+    /// <summary>
+    /// Also runs the IMEI query host stand-in on a free local port and points the program's
+    /// ImeiQueryHost setting at it.
+    /// </summary>
+    public abstract class HostTest : ProgramTest
+    {
+        private readonly ImeiHost.HostServer host;
+
+        protected HostTest(bool captcha = false)
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            host = new ImeiHost.HostServer(port, captcha, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "registry.txt"));
+            host.Start();
+            AppConfiguration.ConfigSettings.ImeiQueryHost = "http://127.0.0.1:" + port;
+        }
+
+        public override void Dispose()
+        {
+            host.Dispose();
+            AppConfiguration.ConfigSettings.ImeiQueryHost = "";
+            base.Dispose();
+        }
+    }
 }
