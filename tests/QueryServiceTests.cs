@@ -7,12 +7,16 @@ namespace Tests
 {
     public class QueryServiceTests : HostTest
     {
+        // The query runs off the test's thread, which the windows of the other tests belong to.
+        internal static ImeiQueryResult Query(ImeiQueryService service, string imei) =>
+            Task.Run(() => service.QueryImeiAsync(imei, CancellationToken.None)).Result;
+
         [Fact]
-        public async Task RegisteredImeiComesBackWithItsRecord()
+        public void RegisteredImeiComesBackWithItsRecord()
         {
             using (var service = new ImeiQueryService())
             {
-                ImeiQueryResult result = await service.QueryImeiAsync("353282110000012", CancellationToken.None);
+                ImeiQueryResult result = Query(service, "353282110000012");
 
                 Assert.True(result.Success, result.ErrorMessage);
                 Assert.Equal("353282110000012", result.IMEI);
@@ -25,13 +29,13 @@ namespace Tests
         }
 
         [Fact]
-        public async Task UnknownImeiIsNotFoundAndAWrongLengthIsRefused()
+        public void UnknownImeiIsNotFoundAndAWrongLengthIsRefused()
         {
             using (var service = new ImeiQueryService())
             {
-                Assert.Equal("KAYIT BULUNAMADI", (await service.QueryImeiAsync("111111111111116", CancellationToken.None)).Status);
+                Assert.Equal("KAYIT BULUNAMADI", Query(service, "111111111111116").Status);
 
-                ImeiQueryResult shortImei = await service.QueryImeiAsync("35328211000001", CancellationToken.None);
+                ImeiQueryResult shortImei = Query(service, "35328211000001");
                 Assert.False(shortImei.Success);
                 Assert.False(string.IsNullOrEmpty(shortImei.ErrorMessage));
             }
@@ -43,11 +47,11 @@ namespace Tests
         public QueryServiceCaptchaTests() : base(captcha: true) { }
 
         [Fact]
-        public async Task WithoutAWindowTheDefaultCodeGetsTheHostsWrongCodeMessage()
+        public void WithoutAWindowTheDefaultCodeGetsTheHostsWrongCodeMessage()
         {
             using (var service = new ImeiQueryService())
             {
-                ImeiQueryResult result = await service.QueryImeiAsync("353282110000012", CancellationToken.None);
+                ImeiQueryResult result = QueryServiceTests.Query(service, "353282110000012");
 
                 Assert.False(result.Success);
                 Assert.Contains("Güvenlik kodu", result.ErrorMessage);

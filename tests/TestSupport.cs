@@ -6,8 +6,9 @@ using System.Windows.Forms;
 using Xunit;
 
 // The program keeps its database, skin file and backups beside the working folder, which is
-// shared by the whole process, and its windows run on one thread: the tests run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
+// shared by the whole process, and its windows belong to one thread: the tests run one at a
+// time, all on one thread.
+[assembly: CollectionBehavior(DisableTestParallelization = true, MaxParallelThreads = 1)]
 
 namespace Tests
 {
@@ -17,17 +18,22 @@ namespace Tests
     public abstract class ProgramTest : IDisposable
     {
         private readonly string previousFolder = Environment.CurrentDirectory;
+        private readonly SynchronizationContext previousContext = SynchronizationContext.Current;
         protected readonly string Folder = Path.Combine(Path.GetTempPath(), "miriria-test-" + Guid.NewGuid().ToString("N"));
 
         protected ProgramTest()
         {
             Directory.CreateDirectory(Folder);
+            // Mono ties posted window work to the thread that first uses it: the test's thread, as
+            // the main thread in the program, and not a thread where a query builds its dialog.
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             Environment.CurrentDirectory = Folder;
         }
 
         public virtual void Dispose()
         {
             Environment.CurrentDirectory = previousFolder;
+            SynchronizationContext.SetSynchronizationContext(previousContext);
             try { Directory.Delete(Folder, true); } catch (IOException) { }
         }
 
