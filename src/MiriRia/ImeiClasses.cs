@@ -263,7 +263,7 @@ namespace MiriRia
 
         /// <summary>
         /// Adds typed copies of the text columns so a grid can sort them by value rather than as
-        /// text. For example, "9" and "10" sort as 9 and 10 in id_int. Each column is added the
+        /// text. For example, "9" and "10" sort as 9 and 10 in id_dt. Each column is added the
         /// first time a row needs it, and every row then gets a value or DBNull.
         /// </summary>
         private DataTable populateDateColumnsFromDataTable(DataTable dataTable)
@@ -276,27 +276,27 @@ namespace MiriRia
                     //Id Column
                     if (dataTable.Columns.Contains("id"))
                     {
-                        if (!dataTable.Columns.Contains("id_int"))
+                        if (!dataTable.Columns.Contains("id_dt"))
                         {
-                            DataColumn newColumn = new DataColumn("id_int", typeof(int));
+                            DataColumn newColumn = new DataColumn("id_dt", typeof(int));
                             dataTable.Columns.Add(newColumn);
                         }
                         if (int.TryParse(row["id"].ToString(), out int parsedValue))
                         {
-                            row["id_int"] = parsedValue;
+                            row["id_dt"] = parsedValue;
                         }
                         else
                         {
-                            row["id_int"] = DBNull.Value;
+                            row["id_dt"] = DBNull.Value;
                         }
                     }
 
                     //Kullanim Tarihi Column
                     if (dataTable.Columns.Contains("kullanim_tarihi"))
                     {
-                        if (!dataTable.Columns.Contains("kullanim_tarihi_datetime"))
+                        if (!dataTable.Columns.Contains("kullanim_tarihi_dt"))
                         {
-                            DataColumn newColumn = new DataColumn("kullanim_tarihi_datetime", typeof(DateTime));
+                            DataColumn newColumn = new DataColumn("kullanim_tarihi_dt", typeof(DateTime));
                             dataTable.Columns.Add(newColumn);
                         }
                         // TryParse uses the current culture. A text date that does not parse
@@ -305,29 +305,29 @@ namespace MiriRia
                         {
                             // The formatted string is converted back to DateTime when it is
                             // stored, because the column is typed DateTime.
-                            row["kullanim_tarihi_datetime"] = parsedValue.ToString("yyyy-MM-dd HH:mm:ss");
+                            row["kullanim_tarihi_dt"] = parsedValue.ToString("yyyy-MM-dd HH:mm:ss");
                         }
                         else
                         {
-                            row["kullanim_tarihi_datetime"] = DBNull.Value;
+                            row["kullanim_tarihi_dt"] = DBNull.Value;
                         }
                     }
                     
                     //Sorgu Tarihi Column
                     if (dataTable.Columns.Contains("sorgu_tarihi"))
                     {
-                        if (!dataTable.Columns.Contains("sorgu_tarihi_datetime"))
+                        if (!dataTable.Columns.Contains("sorgu_tarihi_dt"))
                         {
-                            DataColumn newColumn = new DataColumn("sorgu_tarihi_datetime", typeof(DateTime));
+                            DataColumn newColumn = new DataColumn("sorgu_tarihi_dt", typeof(DateTime));
                             dataTable.Columns.Add(newColumn);
                         }
                         if (DateTime.TryParse(row["sorgu_tarihi"].ToString(), out DateTime parsedValue))
                         {
-                            row["sorgu_tarihi_datetime"] = parsedValue.ToString("yyyy-MM-dd HH:mm:ss");
+                            row["sorgu_tarihi_dt"] = parsedValue.ToString("yyyy-MM-dd HH:mm:ss");
                         }
                         else
                         {
-                            row["sorgu_tarihi_datetime"] = DBNull.Value;
+                            row["sorgu_tarihi_dt"] = DBNull.Value;
                         }
                     }
                 }
