@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -44,6 +45,19 @@ namespace Tests
         /// <summary>Calls a private method, such as a click handler, by its name.</summary>
         protected static object Call(object owner, string name, params object[] args) =>
             owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
+
+        /// <summary>Closes every message box the program opens until the timer is disposed.</summary>
+        protected static IDisposable CloseMessageBoxes()
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(form => form.GetType().Name.Contains("MessageBox")).ToList())
+                    box.Close();
+            };
+            timer.Start();
+            return timer;
+        }
 
         /// <summary>Pumps window messages until the condition holds or the time runs out.</summary>
         protected static void WaitFor(Func<bool> condition, int seconds = 30)

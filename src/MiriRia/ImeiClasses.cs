@@ -42,6 +42,8 @@ namespace MiriRia
         {
             try
             {
+                // The backup folder is made on the first backup.
+                Directory.CreateDirectory(db_backup_path);
                 // The name holds the moment of the backup, for example YTDATABASE_YEDEK_ followed
                 // by ddMMyyyy_HHmmss. Two backups in the same second share a name, and the second
                 // one overwrites the first.
