@@ -72,6 +72,7 @@ namespace Tests
                 Application.DoEvents();
                 main.Close();
             }
+            Assert.True(CefSharp.Cef.IsShutdown);
             string backup = NewBackups().Single();
             Assert.Equal(File.ReadAllBytes(AppMessages.Path), File.ReadAllBytes(backup));
             File.Delete(backup);
