@@ -1,6 +1,5 @@
 using AppConfiguration;
 using DevExpress.LookAndFeel;
-using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using MiriRia;
 using System;
@@ -33,10 +32,7 @@ namespace Tests
         {
             using (var main = new Main())
             {
-                main.Show();
-                Field<TabPane>(main, "tabPane1").SelectedPage = Field<TabNavigationPage>(main, "appSettingsPage");
-                Application.DoEvents();
-                Ayarlar page = Field<Ayarlar>(main, "ayarlar");
+                Ayarlar page = ShowOnTab<Ayarlar>(main, "appSettingsPage", "ayarlar");
 
                 page.lookUpEdit1.EditValue = "The Bezier";
                 Assert.Equal("The Bezier", new SkinSettings().LoadSkinName());

@@ -1,5 +1,4 @@
 using AppConfiguration;
-using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -27,10 +26,7 @@ namespace Tests
             Add("860912030000074", "KAYITDIŞI YOLLARLA GELDİĞİ TESPİT EDİLEN IMEI NUMARASI", false);
             Add("354890070000159", "KLON OLDUĞU TESPİT EDİLEN IMEI NUMARASI", false);
             Add("353219110000089", "Kayıp/çalıntı nedeniyle kapatılmış IMEI numarası", false);
-            main.Show();
-            Field<TabPane>(main, "tabPane1").SelectedPage = Field<TabNavigationPage>(main, "imeiListPage");
-            Application.DoEvents();
-            page = Field<ImeiKayıtlar>(main, "imeiKayıtlar");
+            page = ShowOnTab<ImeiKayıtlar>(main, "imeiListPage", "imeiKayıtlar");
             Field<CheckEdit>(page, "enablePopupMessage").Checked = false;
             Filter("button_showAll");
         }

@@ -46,6 +46,15 @@ namespace Tests
         protected static object Call(object owner, string name, params object[] args) =>
             owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
 
+        /// <summary>Shows the main window on one of its tabs and returns that tab's page control.</summary>
+        protected static T ShowOnTab<T>(MiriRia.Main main, string tab, string page)
+        {
+            main.Show();
+            Field<DevExpress.XtraBars.Navigation.TabPane>(main, "tabPane1").SelectedPage = Field<DevExpress.XtraBars.Navigation.TabNavigationPage>(main, tab);
+            Application.DoEvents();
+            return Field<T>(main, page);
+        }
+
         /// <summary>Closes every message box the program opens until the timer is disposed.</summary>
         protected static IDisposable CloseMessageBoxes()
         {

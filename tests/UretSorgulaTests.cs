@@ -1,5 +1,4 @@
 using AppConfiguration;
-using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using MiriRia;
 using System.Linq;
@@ -15,10 +14,7 @@ namespace Tests
 
         public UretSorgulaTests()
         {
-            main.Show();
-            Field<TabPane>(main, "tabPane1").SelectedPage = Field<TabNavigationPage>(main, "queryPage");
-            Application.DoEvents();
-            page = Field<UretSorgula>(main, "uretSorgula");
+            page = ShowOnTab<UretSorgula>(main, "queryPage", "uretSorgula");
         }
 
         public override void Dispose()

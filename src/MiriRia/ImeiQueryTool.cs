@@ -6,7 +6,7 @@ namespace MiriRia
     /// </summary>
     internal static class ImeiQueryTool
     {
-        public const string databasePath = "ytdatabase.db";
+        public const string databasePath = AppConfiguration.AppMessages.Path;
         public const string field_imei = "imei";
 
         // Each filter button's query selects what its caption says.
