@@ -86,5 +86,26 @@ namespace Tests
             Assert.Equal(before, File.ReadAllBytes(AppMessages.Path));
             Assert.NotNull(database.GetImei("353282110000012"));
         }
+
+        [Fact]
+        public void RestoreStopsWhenTheBackupAskedForFails()
+        {
+            new ImeiListDatabase("other.sqlite");
+            byte[] before = File.ReadAllBytes(AppMessages.Path);
+            // A file where the backup folder belongs makes the backup fail.
+            Directory.CreateDirectory(Path.GetDirectoryName(database.db_backup_path));
+            File.WriteAllText(database.db_backup_path, "");
+            try
+            {
+                using (CloseMessageBoxes(DialogResult.Yes))
+                    database.restoreDatabase(Path.Combine(Folder, "other.sqlite"));
+            }
+            finally
+            {
+                File.Delete(database.db_backup_path);
+            }
+
+            Assert.Equal(before, File.ReadAllBytes(AppMessages.Path));
+        }
     }
 }

@@ -46,6 +46,12 @@ namespace Tests
                 File.WriteAllText(Path.Combine(Folder, "http:", "outside.example", "page"), "#!/bin/sh\necho \"$0\" > " + handoff + "\n");
                 Process.Start("chmod", "+x " + Path.Combine(Folder, "http:", "outside.example", "page")).WaitForExit();
 
+                // A sub-frame of the page, such as an embedded video, neither leaves nor reloads it.
+                int loads = 0;
+                browser.FrameLoadStart += (sender, e) => loads++;
+                Call(main, "XtraGisDuyuru_FrameLoadStart", browser, new CefSharp.FrameLoadStartEventArgs(new CefSharp.Frame("http://outside.example/page", false)));
+                Assert.Equal(0, loads);
+
                 browser.LoadUrl("http://outside.example/page");
                 Assert.Equal(ConfigSettings.RootApiUrl, browser.Address);
                 WaitFor(() => File.Exists(handoff));

@@ -55,14 +55,21 @@ namespace Tests
             return Field<T>(main, page);
         }
 
-        /// <summary>Closes every message box the program opens until the timer is disposed.</summary>
-        protected static IDisposable CloseMessageBoxes()
+        /// <summary>
+        /// Closes every message box the program opens until the timer is disposed, after giving the
+        /// first one the answer, if any.
+        /// </summary>
+        protected static IDisposable CloseMessageBoxes(DialogResult firstAnswer = DialogResult.None)
         {
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(form => form.GetType().Name.Contains("MessageBox")).ToList())
-                    box.Close();
+                {
+                    Button answer = box.Controls.OfType<Button>().FirstOrDefault(button => button.Text == firstAnswer.ToString());
+                    firstAnswer = DialogResult.None;
+                    if (answer != null) answer.PerformClick(); else box.Close();
+                }
             };
             timer.Start();
             return timer;

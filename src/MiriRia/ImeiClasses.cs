@@ -38,7 +38,7 @@ namespace MiriRia
             createImeiListTable();
         }
 
-        public void backupDatabase(bool withMessage = false)
+        public bool backupDatabase(bool withMessage = false)
         {
             try
             {
@@ -54,11 +54,14 @@ namespace MiriRia
                 File.SetLastWriteTime(fileName, DateTime.Now);
                 File.SetCreationTime(fileName, DateTime.Now);
                 if (withMessage) MessageBox.Show("Yedek için geri dönmek için kullanılacak Yedek Dosyasının Adı :\n\n" + fileName, "İşlem Başarılı!", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return true;
             }
             catch (IOException e)
             {
-                // Only IOException is caught here, and without withMessage a failure is silent.
+                // Only IOException is caught here, and without withMessage a failure shows only in
+                // the result.
                 if (withMessage) MessageBox.Show("Veri tabanı yedeklenirken hata oluştu! \n\n" + e.Message, "İşlem Başarılı!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
             }
         }
 
@@ -104,11 +107,13 @@ namespace MiriRia
                 try
                 {
                     // The backup is offered before the copy below overwrites ytdatabase.db, so the
-                    // current data can still be restored later.
+                    // current data can still be restored later. If the asked-for backup fails, the
+                    // restore stops and the current data stays.
                     DialogResult backupDatabaseAfterRestore = MessageBox.Show($"Mevcut durumdaki veri tabanının yedeğini almak ister misiniz?", "Destek Tool", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                    if (backupDatabaseAfterRestore == DialogResult.Yes)
+                    if (backupDatabaseAfterRestore == DialogResult.Yes && !backupDatabase(false))
                     {
-                        backupDatabase(false);
+                        MessageBox.Show("Mevcut veri tabanı yedeklenemedi, geri yükleme yapılmadı!", "Destek Tool", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
                     }
                     File.Copy(backupPath, @"ytdatabase.db", true);
                     DialogResult restartApplication = MessageBox.Show($"Geri yükleme işlemini tamamlayabilmek için uygulamayı yeniden açmanız gerekiyor! \n\n Uygulamanızı yeniden başlatmak istiyor musunuz?", "Destek Tool", MessageBoxButtons.YesNo, MessageBoxIcon.Question);

@@ -205,6 +205,7 @@ namespace MiriRia
                             imeiDatabase.DeleteImei(imeiForm.record.imei);
                             LoadImeiList();
                         }
+                        imeiForm.Dispose();
                     }                  
                 }  
             }
@@ -219,7 +220,7 @@ namespace MiriRia
 
         private void button_markAsUsed_Click(object sender, EventArgs e)
         {
-            if (gridView_IMEIListe.GetSelectedRows().Length >= 0)
+            if (gridView_IMEIListe.GetSelectedRows().Length > 0)
             {
                 int processCounter = 0;
                 // Each selected row costs one lookup and one update, one after another, with no
@@ -250,7 +251,7 @@ namespace MiriRia
 
         private void button_markAsNotUsed_Click(object sender, EventArgs e)
         {
-            if (gridView_IMEIListe.GetSelectedRows().Length >= 0)
+            if (gridView_IMEIListe.GetSelectedRows().Length > 0)
             {
                 int processCounter = 0;
                 foreach (int selectedRow in gridView_IMEIListe.GetSelectedRows())
@@ -275,7 +276,7 @@ namespace MiriRia
 
         private void button_deleteIMEIRecord_Click(object sender, EventArgs e)
         {
-            if (gridView_IMEIListe.GetSelectedRows().Length >= 0)
+            if (gridView_IMEIListe.GetSelectedRows().Length > 0)
             {
                 int processCounter = 0;
                 // Rows are deleted one by one while the grid still shows the old data. The row
@@ -300,7 +301,7 @@ namespace MiriRia
 
         private void button_exportIMEIRecord_Click(object sender, EventArgs e)
         {
-            if (gridView_IMEIListe.GetSelectedRows().Length >= 0)
+            if (gridView_IMEIListe.GetSelectedRows().Length > 0)
             {
                 int processCounter = 0;
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();

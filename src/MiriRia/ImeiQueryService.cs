@@ -196,8 +196,7 @@ namespace MiriRia
                         Size = new Size(200, 50),
                         Location = new Point(20, 20),
                     };
-                    // ByteArrayToImage disposes the stream after Image.FromStream. GDI+ may need
-                    // the stream for the image's lifetime.
+                    // ByteArrayToImage leaves the stream open: GDI+ reads it for the image's lifetime.
                     pictureEdit.Image = ByteArrayToImage(imageBytes);
 
                     var txtCaptchaInput = new TextEdit
@@ -254,9 +253,9 @@ namespace MiriRia
                         }
                     }
 
-                    // The main form is re-enabled on both paths, because it was disabled before
-                    // the dialog opened.
-                    mainForm?.Invoke(new Action(() => mainForm.Enabled = true));
+                    // The closed dialog and its image are released, and the main form is re-enabled
+                    // on both paths, because it was disabled before the dialog opened.
+                    mainForm?.Invoke(new Action(() => { pictureEdit.Image.Dispose(); frmCaptcha.Dispose(); mainForm.Enabled = true; }));
                     return _captchaCode;
                 }
                 catch (Exception)
@@ -273,10 +272,7 @@ namespace MiriRia
 
         private Image ByteArrayToImage(byte[] imageBytes)
         {
-            using (var ms = new MemoryStream(imageBytes))
-            {
-                return Image.FromStream(ms);
-            }
+            return Image.FromStream(new MemoryStream(imageBytes));
         }
 
         private async Task<ImeiQueryResult> GetResult(string imei)

@@ -142,11 +142,12 @@ namespace MiriRia
         private void XtraGisDuyuru_FrameLoadStart(object sender, FrameLoadStartEventArgs e)
         {
             var url = e.Url;
-            // Any navigation whose URL does not contain the announcement page's host and path
-            // leaves the embedded browser. Only absolute http or https links go to the system's
-            // default browser; other schemes are dropped. In both cases the announcement page is
-            // loaded again, so this tab never shows outside content.
-            if (!url.Contains(appUri.Authority + appUri.AbsolutePath))
+            // Any main-frame navigation whose URL does not contain the announcement page's host
+            // and path leaves the embedded browser; sub-frames such as embedded videos stay in the
+            // page. Only absolute http or https links go to the system's default browser; other
+            // schemes are dropped. In both cases the announcement page is loaded again, so the tab
+            // never leaves it.
+            if (e.Frame.IsMain && !url.Contains(appUri.Authority + appUri.AbsolutePath))
             {
                 if (Uri.TryCreate(url, UriKind.Absolute, out Uri target) && (target.Scheme == Uri.UriSchemeHttp || target.Scheme == Uri.UriSchemeHttps))
                 {

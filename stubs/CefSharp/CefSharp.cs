@@ -1,16 +1,31 @@
 // Stands in for CefSharp.WinForms for this project: Chromium does not run here. This renders no
 // page; the browser control only keeps its address, shows it as text and raises FrameLoadStart
-// with the URL of each load (the constructor's address, LoadUrl, Reload).
+// for its main frame with the URL of each load (the constructor's address, LoadUrl, Reload).
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 
 namespace CefSharp
 {
+    public interface IFrame
+    {
+        bool IsMain { get; }
+        string Url { get; }
+    }
+
+    // The browser below has only its main frame; a caller may raise loads of other frames.
+    public class Frame : IFrame
+    {
+        public Frame(string url, bool isMain) { Url = url; IsMain = isMain; }
+        public bool IsMain { get; }
+        public string Url { get; }
+    }
+
     public class FrameLoadStartEventArgs : EventArgs
     {
-        public FrameLoadStartEventArgs(string url) { Url = url; }
-        public string Url { get; }
+        public FrameLoadStartEventArgs(IFrame frame) { Frame = frame; }
+        public IFrame Frame { get; }
+        public string Url => Frame.Url;
     }
 
     public static class Cef
@@ -38,7 +53,7 @@ namespace CefSharp.WinForms
             _firstLoadDone = true;
             Address = url;
             Invalidate();
-            FrameLoadStart?.Invoke(this, new FrameLoadStartEventArgs(url));
+            FrameLoadStart?.Invoke(this, new FrameLoadStartEventArgs(new Frame(url, true)));
         }
 
         public void Reload() => LoadUrl(Address);
