@@ -55,11 +55,11 @@ namespace Tests
         {
             var expected = new Dictionary<string, string[]>
             {
-                { "button_showUsed", new[] { "353282110000012" } },
-                { "button_showNotUsed", new[] { "353282110000020" } },
-                { "button_onlyRefurbished", new[] { "860912030000074" } },
-                { "button_onlyUsed", new[] { "353219110000089" } },
-                { "button_onlyNew", new[] { "354890070000159" } },
+                { "button_onlyReady", new[] { "353282110000012" } },
+                { "button_onlyUsed", new[] { "353282110000020" } },
+                { "button_onlyUnregistered", new[] { "860912030000074" } },
+                { "button_onlyClosed", new[] { "353219110000089" } },
+                { "button_onlyCloned", new[] { "354890070000159" } },
                 { "button_showAll", new[] { "353219110000089", "353282110000012", "353282110000020", "354890070000159", "860912030000074" } },
             };
             foreach (var filter in expected)
@@ -81,13 +81,13 @@ namespace Tests
         public void MarkingUsedStampsTheDateAndNotUsedClearsIt()
         {
             View.FocusedRowHandle = RowOf("353282110000012");
-            Click("button_ImeiKullanilmadı");
+            Click("button_markImeiAsUsed");
             ImeiRecord used = database.GetImei("353282110000012");
             Assert.True(used.kullanilmis);
             Assert.NotEqual("", used.kullanim_tarihi);
 
             View.FocusedRowHandle = RowOf("353282110000012");
-            Click("button_ImeiKullanildi");
+            Click("button_markImeiAsNotUsed");
             ImeiRecord notUsed = database.GetImei("353282110000012");
             Assert.False(notUsed.kullanilmis);
             Assert.Equal("", notUsed.kullanim_tarihi);

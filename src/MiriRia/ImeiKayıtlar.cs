@@ -23,11 +23,11 @@ namespace MiriRia
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn8;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn9;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn_Id;
-        private DevExpress.XtraEditors.CheckButton button_showUsed;
-        private DevExpress.XtraEditors.CheckButton button_showNotUsed;
-        private DevExpress.XtraEditors.CheckButton button_onlyNew;
+        private DevExpress.XtraEditors.CheckButton button_onlyReady;
         private DevExpress.XtraEditors.CheckButton button_onlyUsed;
-        private DevExpress.XtraEditors.CheckButton button_onlyRefurbished;
+        private DevExpress.XtraEditors.CheckButton button_onlyCloned;
+        private DevExpress.XtraEditors.CheckButton button_onlyClosed;
+        private DevExpress.XtraEditors.CheckButton button_onlyUnregistered;
         private DevExpress.XtraEditors.CheckButton button_showAll;
         private DevExpress.XtraEditors.GroupControl groupControl_Filter;
         private DevExpress.XtraEditors.SimpleButton button_copyImei;
@@ -38,9 +38,9 @@ namespace MiriRia
         private DevExpress.XtraEditors.SimpleButton button_exportIMEIRecord;
         private DevExpress.XtraEditors.SimpleButton button_markAsNotUsed;
         private System.Windows.Forms.SaveFileDialog saveFileTXT;
-        private DevExpress.XtraEditors.SimpleButton button_ImeiKullanilmadı;
+        private DevExpress.XtraEditors.SimpleButton button_markImeiAsUsed;
         private DevExpress.XtraEditors.CheckEdit enablePopupMessage;
-        private DevExpress.XtraEditors.SimpleButton button_ImeiKullanildi;
+        private DevExpress.XtraEditors.SimpleButton button_markImeiAsNotUsed;
 
         /// <summary>
         /// A single database wrapper is created per control, pointed at the shared path in
@@ -68,16 +68,16 @@ namespace MiriRia
             // one in this order picks the query. When none of these five is checked, including
             // when show-all is checked, every record is loaded.
             String queryAll = ImeiQueryTool.query_SelectAllData;
-            if (button_showUsed.Checked)
-                queryAll = ImeiQueryTool.query_SelectAllUsedData;
-            else if (button_showNotUsed.Checked)
-                queryAll = ImeiQueryTool.query_SelectAllNotUsedData;
-            else if (button_onlyNew.Checked)
-                queryAll = ImeiQueryTool.query_SelectAllNewData;
-            else if (button_onlyRefurbished.Checked)
-                queryAll = ImeiQueryTool.query_SelectAllRefurbishedData;
+            if (button_onlyReady.Checked)
+                queryAll = ImeiQueryTool.query_SelectAllReadyData;
             else if (button_onlyUsed.Checked)
-                queryAll = ImeiQueryTool.query_SelectAllSecondHandData;
+                queryAll = ImeiQueryTool.query_SelectAllUsedData;
+            else if (button_onlyCloned.Checked)
+                queryAll = ImeiQueryTool.query_SelectAllClonedData;
+            else if (button_onlyUnregistered.Checked)
+                queryAll = ImeiQueryTool.query_SelectAllUnregisteredData;
+            else if (button_onlyClosed.Checked)
+                queryAll = ImeiQueryTool.query_SelectAllClosedData;
 
             System.Data.DataTable imeiList = imeiDatabase.executeQueryOutputDataTable(queryAll);
             gridControl_IMEIRecordList.DataSource = imeiList;
@@ -98,7 +98,7 @@ namespace MiriRia
             LoadImeiList();
         }
 
-        private void button_ImeiKullanildi_Click(object sender, EventArgs e)
+        private void button_markImeiAsNotUsed_Click(object sender, EventArgs e)
         {
             // A negative handle means there is no data row in focus, for example an empty list or
             // a group or filter row, so the click is ignored.
@@ -114,7 +114,7 @@ namespace MiriRia
                 if (queryImeiRecord != null && queryImeiRecord.imei == _imeiNo.ToString())
                 {
                     // This handler clears the used flag and writes the not-used value into the
-                    // usage date. It shows the not-used popup text, despite the handler's name.
+                    // usage date.
                     queryImeiRecord.kullanilmis = false;
                     queryImeiRecord.kullanim_tarihi = ImeiQueryTool.value_ImeiNotUsed;
                     imeiDatabase.UpdateImei(queryImeiRecord);
@@ -127,7 +127,7 @@ namespace MiriRia
             }
         }
 
-        private void button_ImeiKullanilmadı_Click(object sender, EventArgs e)
+        private void button_markImeiAsUsed_Click(object sender, EventArgs e)
         {
             if (gridView_IMEIListe.FocusedRowHandle >= 0)
             {
@@ -138,7 +138,7 @@ namespace MiriRia
                 if (queryImeiRecord != null && queryImeiRecord.imei == _imeiNo.ToString())
                 {
                     // This handler sets the used flag and stamps the current time in
-                    // value_DateFormat. It shows the used popup text, despite the handler's name.
+                    // value_DateFormat.
                     queryImeiRecord.kullanilmis = true;
                     // The date is stored as a string in value_DateFormat. gridColumn4 and
                     // gridColumn7 display their values with that same format string.
@@ -363,11 +363,11 @@ namespace MiriRia
             this.gridColumn7 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumn8 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumn9 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.button_showUsed = new DevExpress.XtraEditors.CheckButton();
-            this.button_showNotUsed = new DevExpress.XtraEditors.CheckButton();
-            this.button_onlyNew = new DevExpress.XtraEditors.CheckButton();
+            this.button_onlyReady = new DevExpress.XtraEditors.CheckButton();
             this.button_onlyUsed = new DevExpress.XtraEditors.CheckButton();
-            this.button_onlyRefurbished = new DevExpress.XtraEditors.CheckButton();
+            this.button_onlyCloned = new DevExpress.XtraEditors.CheckButton();
+            this.button_onlyClosed = new DevExpress.XtraEditors.CheckButton();
+            this.button_onlyUnregistered = new DevExpress.XtraEditors.CheckButton();
             this.button_showAll = new DevExpress.XtraEditors.CheckButton();
             this.groupControl_Filter = new DevExpress.XtraEditors.GroupControl();
             this.button_copyImei = new DevExpress.XtraEditors.SimpleButton();
@@ -378,9 +378,9 @@ namespace MiriRia
             this.button_exportIMEIRecord = new DevExpress.XtraEditors.SimpleButton();
             this.button_deleteIMEIRecord = new DevExpress.XtraEditors.SimpleButton();
             this.saveFileTXT = new System.Windows.Forms.SaveFileDialog();
-            this.button_ImeiKullanilmadı = new DevExpress.XtraEditors.SimpleButton();
+            this.button_markImeiAsUsed = new DevExpress.XtraEditors.SimpleButton();
             this.enablePopupMessage = new DevExpress.XtraEditors.CheckEdit();
-            this.button_ImeiKullanildi = new DevExpress.XtraEditors.SimpleButton();
+            this.button_markImeiAsNotUsed = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl_IMEIRecordList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView_IMEIListe)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl_Filter)).BeginInit();
@@ -556,47 +556,19 @@ namespace MiriRia
             this.gridColumn9.VisibleIndex = 9;
             this.gridColumn9.Width = 207;
             // 
-            // button_showUsed
+            // button_onlyReady
             // 
-            this.button_showUsed.Appearance.Font = new System.Drawing.Font(Resources.StringTable.Text122(), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.button_showUsed.Appearance.Options.UseFont = true;
-            this.button_showUsed.Checked = true;
-            this.button_showUsed.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.button_showUsed.GroupIndex = 15;
-            this.button_showUsed.Location = new System.Drawing.Point(2, 19);
-            this.button_showUsed.Name = Resources.StringTable.Text192();
-            this.button_showUsed.Size = new System.Drawing.Size(167, 34);
-            this.button_showUsed.TabIndex = 2;
-            this.button_showUsed.Text = Resources.StringTable.Text193();
-            this.button_showUsed.CheckedChanged += new System.EventHandler(this.button_filter_CheckedChanged);
-            // 
-            // button_showNotUsed
-            // 
-            this.button_showNotUsed.Appearance.Font = new System.Drawing.Font(Resources.StringTable.Text122(), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.button_showNotUsed.Appearance.Options.UseFont = true;
-            this.button_showNotUsed.Dock = System.Windows.Forms.DockStyle.Right;
-            this.button_showNotUsed.GroupIndex = 15;
-            this.button_showNotUsed.Location = new System.Drawing.Point(169, 19);
-            this.button_showNotUsed.Name = Resources.StringTable.Text194();
-            this.button_showNotUsed.Size = new System.Drawing.Size(125, 34);
-            this.button_showNotUsed.TabIndex = 3;
-            this.button_showNotUsed.TabStop = false;
-            this.button_showNotUsed.Text = Resources.StringTable.Text195();
-            this.button_showNotUsed.CheckedChanged += new System.EventHandler(this.button_filter_CheckedChanged);
-            // 
-            // button_onlyNew
-            // 
-            this.button_onlyNew.Appearance.Font = new System.Drawing.Font(Resources.StringTable.Text122(), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.button_onlyNew.Appearance.Options.UseFont = true;
-            this.button_onlyNew.Dock = System.Windows.Forms.DockStyle.Right;
-            this.button_onlyNew.GroupIndex = 15;
-            this.button_onlyNew.Location = new System.Drawing.Point(537, 19);
-            this.button_onlyNew.Name = Resources.StringTable.Text196();
-            this.button_onlyNew.Size = new System.Drawing.Size(128, 34);
-            this.button_onlyNew.TabIndex = 4;
-            this.button_onlyNew.TabStop = false;
-            this.button_onlyNew.Text = Resources.StringTable.Text197();
-            this.button_onlyNew.CheckedChanged += new System.EventHandler(this.button_filter_CheckedChanged);
+            this.button_onlyReady.Appearance.Font = new System.Drawing.Font(Resources.StringTable.Text122(), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.button_onlyReady.Appearance.Options.UseFont = true;
+            this.button_onlyReady.Checked = true;
+            this.button_onlyReady.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.button_onlyReady.GroupIndex = 15;
+            this.button_onlyReady.Location = new System.Drawing.Point(2, 19);
+            this.button_onlyReady.Name = Resources.StringTable.Text192();
+            this.button_onlyReady.Size = new System.Drawing.Size(167, 34);
+            this.button_onlyReady.TabIndex = 2;
+            this.button_onlyReady.Text = Resources.StringTable.Text193();
+            this.button_onlyReady.CheckedChanged += new System.EventHandler(this.button_filter_CheckedChanged);
             // 
             // button_onlyUsed
             // 
@@ -604,27 +576,55 @@ namespace MiriRia
             this.button_onlyUsed.Appearance.Options.UseFont = true;
             this.button_onlyUsed.Dock = System.Windows.Forms.DockStyle.Right;
             this.button_onlyUsed.GroupIndex = 15;
-            this.button_onlyUsed.Location = new System.Drawing.Point(422, 19);
-            this.button_onlyUsed.Name = Resources.StringTable.Text198();
-            this.button_onlyUsed.Size = new System.Drawing.Size(115, 34);
-            this.button_onlyUsed.TabIndex = 5;
+            this.button_onlyUsed.Location = new System.Drawing.Point(169, 19);
+            this.button_onlyUsed.Name = Resources.StringTable.Text194();
+            this.button_onlyUsed.Size = new System.Drawing.Size(125, 34);
+            this.button_onlyUsed.TabIndex = 3;
             this.button_onlyUsed.TabStop = false;
-            this.button_onlyUsed.Text = Resources.StringTable.Text199();
+            this.button_onlyUsed.Text = Resources.StringTable.Text195();
             this.button_onlyUsed.CheckedChanged += new System.EventHandler(this.button_filter_CheckedChanged);
             // 
-            // button_onlyRefurbished
+            // button_onlyCloned
             // 
-            this.button_onlyRefurbished.Appearance.Font = new System.Drawing.Font(Resources.StringTable.Text122(), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.button_onlyRefurbished.Appearance.Options.UseFont = true;
-            this.button_onlyRefurbished.Dock = System.Windows.Forms.DockStyle.Right;
-            this.button_onlyRefurbished.GroupIndex = 15;
-            this.button_onlyRefurbished.Location = new System.Drawing.Point(294, 19);
-            this.button_onlyRefurbished.Name = Resources.StringTable.Text200();
-            this.button_onlyRefurbished.Size = new System.Drawing.Size(128, 34);
-            this.button_onlyRefurbished.TabIndex = 6;
-            this.button_onlyRefurbished.TabStop = false;
-            this.button_onlyRefurbished.Text = Resources.StringTable.Text201();
-            this.button_onlyRefurbished.CheckedChanged += new System.EventHandler(this.button_filter_CheckedChanged);
+            this.button_onlyCloned.Appearance.Font = new System.Drawing.Font(Resources.StringTable.Text122(), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.button_onlyCloned.Appearance.Options.UseFont = true;
+            this.button_onlyCloned.Dock = System.Windows.Forms.DockStyle.Right;
+            this.button_onlyCloned.GroupIndex = 15;
+            this.button_onlyCloned.Location = new System.Drawing.Point(537, 19);
+            this.button_onlyCloned.Name = Resources.StringTable.Text196();
+            this.button_onlyCloned.Size = new System.Drawing.Size(128, 34);
+            this.button_onlyCloned.TabIndex = 4;
+            this.button_onlyCloned.TabStop = false;
+            this.button_onlyCloned.Text = Resources.StringTable.Text197();
+            this.button_onlyCloned.CheckedChanged += new System.EventHandler(this.button_filter_CheckedChanged);
+            // 
+            // button_onlyClosed
+            // 
+            this.button_onlyClosed.Appearance.Font = new System.Drawing.Font(Resources.StringTable.Text122(), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.button_onlyClosed.Appearance.Options.UseFont = true;
+            this.button_onlyClosed.Dock = System.Windows.Forms.DockStyle.Right;
+            this.button_onlyClosed.GroupIndex = 15;
+            this.button_onlyClosed.Location = new System.Drawing.Point(422, 19);
+            this.button_onlyClosed.Name = Resources.StringTable.Text198();
+            this.button_onlyClosed.Size = new System.Drawing.Size(115, 34);
+            this.button_onlyClosed.TabIndex = 5;
+            this.button_onlyClosed.TabStop = false;
+            this.button_onlyClosed.Text = Resources.StringTable.Text199();
+            this.button_onlyClosed.CheckedChanged += new System.EventHandler(this.button_filter_CheckedChanged);
+            // 
+            // button_onlyUnregistered
+            // 
+            this.button_onlyUnregistered.Appearance.Font = new System.Drawing.Font(Resources.StringTable.Text122(), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.button_onlyUnregistered.Appearance.Options.UseFont = true;
+            this.button_onlyUnregistered.Dock = System.Windows.Forms.DockStyle.Right;
+            this.button_onlyUnregistered.GroupIndex = 15;
+            this.button_onlyUnregistered.Location = new System.Drawing.Point(294, 19);
+            this.button_onlyUnregistered.Name = Resources.StringTable.Text200();
+            this.button_onlyUnregistered.Size = new System.Drawing.Size(128, 34);
+            this.button_onlyUnregistered.TabIndex = 6;
+            this.button_onlyUnregistered.TabStop = false;
+            this.button_onlyUnregistered.Text = Resources.StringTable.Text201();
+            this.button_onlyUnregistered.CheckedChanged += new System.EventHandler(this.button_filter_CheckedChanged);
             // 
             // button_showAll
             // 
@@ -644,11 +644,11 @@ namespace MiriRia
             // 
             this.groupControl_Filter.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.groupControl_Filter.Controls.Add(this.button_showUsed);
-            this.groupControl_Filter.Controls.Add(this.button_showNotUsed);
-            this.groupControl_Filter.Controls.Add(this.button_onlyRefurbished);
+            this.groupControl_Filter.Controls.Add(this.button_onlyReady);
             this.groupControl_Filter.Controls.Add(this.button_onlyUsed);
-            this.groupControl_Filter.Controls.Add(this.button_onlyNew);
+            this.groupControl_Filter.Controls.Add(this.button_onlyUnregistered);
+            this.groupControl_Filter.Controls.Add(this.button_onlyClosed);
+            this.groupControl_Filter.Controls.Add(this.button_onlyCloned);
             this.groupControl_Filter.Controls.Add(this.button_showAll);
             this.groupControl_Filter.Location = new System.Drawing.Point(5, 3);
             this.groupControl_Filter.Name = Resources.StringTable.Text37();
@@ -743,19 +743,19 @@ namespace MiriRia
             this.button_deleteIMEIRecord.Text = Resources.StringTable.Text219();
             this.button_deleteIMEIRecord.Click += new System.EventHandler(this.button_deleteIMEIRecord_Click);
             // 
-            // button_ImeiKullanilmadı
+            // button_markImeiAsUsed
             // 
-            this.button_ImeiKullanilmadı.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.button_ImeiKullanilmadı.Appearance.Font = new System.Drawing.Font(Resources.StringTable.Text122(), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.button_ImeiKullanilmadı.Appearance.Options.UseFont = true;
-            this.button_ImeiKullanilmadı.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject(Resources.StringTable.Text220())));
-            this.button_ImeiKullanilmadı.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
-            this.button_ImeiKullanilmadı.Location = new System.Drawing.Point(542, 177);
-            this.button_ImeiKullanilmadı.Name = Resources.StringTable.Text221();
-            this.button_ImeiKullanilmadı.Size = new System.Drawing.Size(228, 43);
-            this.button_ImeiKullanilmadı.TabIndex = 12;
-            this.button_ImeiKullanilmadı.Text = Resources.StringTable.Text209();
-            this.button_ImeiKullanilmadı.Click += new System.EventHandler(this.button_ImeiKullanilmadı_Click);
+            this.button_markImeiAsUsed.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.button_markImeiAsUsed.Appearance.Font = new System.Drawing.Font(Resources.StringTable.Text122(), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.button_markImeiAsUsed.Appearance.Options.UseFont = true;
+            this.button_markImeiAsUsed.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject(Resources.StringTable.Text220())));
+            this.button_markImeiAsUsed.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.button_markImeiAsUsed.Location = new System.Drawing.Point(542, 177);
+            this.button_markImeiAsUsed.Name = Resources.StringTable.Text221();
+            this.button_markImeiAsUsed.Size = new System.Drawing.Size(228, 43);
+            this.button_markImeiAsUsed.TabIndex = 12;
+            this.button_markImeiAsUsed.Text = Resources.StringTable.Text209();
+            this.button_markImeiAsUsed.Click += new System.EventHandler(this.button_markImeiAsUsed_Click);
             // 
             // enablePopupMessage
             // 
@@ -767,27 +767,27 @@ namespace MiriRia
             this.enablePopupMessage.Size = new System.Drawing.Size(228, 18);
             this.enablePopupMessage.TabIndex = 13;
             // 
-            // button_ImeiKullanildi
+            // button_markImeiAsNotUsed
             // 
-            this.button_ImeiKullanildi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.button_ImeiKullanildi.Appearance.Font = new System.Drawing.Font(Resources.StringTable.Text122(), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.button_ImeiKullanildi.Appearance.Options.UseFont = true;
-            this.button_ImeiKullanildi.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject(Resources.StringTable.Text224())));
-            this.button_ImeiKullanildi.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
-            this.button_ImeiKullanildi.Location = new System.Drawing.Point(542, 226);
-            this.button_ImeiKullanildi.Name = Resources.StringTable.Text225();
-            this.button_ImeiKullanildi.Size = new System.Drawing.Size(228, 43);
-            this.button_ImeiKullanildi.TabIndex = 14;
-            this.button_ImeiKullanildi.Text = Resources.StringTable.Text213();
-            this.button_ImeiKullanildi.Click += new System.EventHandler(this.button_ImeiKullanildi_Click);
+            this.button_markImeiAsNotUsed.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.button_markImeiAsNotUsed.Appearance.Font = new System.Drawing.Font(Resources.StringTable.Text122(), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.button_markImeiAsNotUsed.Appearance.Options.UseFont = true;
+            this.button_markImeiAsNotUsed.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject(Resources.StringTable.Text224())));
+            this.button_markImeiAsNotUsed.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.button_markImeiAsNotUsed.Location = new System.Drawing.Point(542, 226);
+            this.button_markImeiAsNotUsed.Name = Resources.StringTable.Text225();
+            this.button_markImeiAsNotUsed.Size = new System.Drawing.Size(228, 43);
+            this.button_markImeiAsNotUsed.TabIndex = 14;
+            this.button_markImeiAsNotUsed.Text = Resources.StringTable.Text213();
+            this.button_markImeiAsNotUsed.Click += new System.EventHandler(this.button_markImeiAsNotUsed_Click);
             // 
             // ImeiKayıtlar
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.button_ImeiKullanildi);
+            this.Controls.Add(this.button_markImeiAsNotUsed);
             this.Controls.Add(this.enablePopupMessage);
-            this.Controls.Add(this.button_ImeiKullanilmadı);
+            this.Controls.Add(this.button_markImeiAsUsed);
             this.Controls.Add(this.groupControl_SelectedRows);
             this.Controls.Add(this.button_showIMEIInfo);
             this.Controls.Add(this.button_copyImei);

@@ -11,11 +11,11 @@ namespace MiriRia
 
         // Each filter button's query selects what its caption says.
         public const string query_SelectAllData = "SELECT * FROM imei_db;";
-        public const string query_SelectAllUsedData = "SELECT * FROM imei_db WHERE durum = 'IMEI NUMARASI KAYITLI' AND kullanilmis = 0;";
-        public const string query_SelectAllNotUsedData = "SELECT * FROM imei_db WHERE kullanilmis = 1;";
-        public const string query_SelectAllNewData = "SELECT * FROM imei_db WHERE durum LIKE '%KLON%';";
-        public const string query_SelectAllRefurbishedData = "SELECT * FROM imei_db WHERE durum LIKE '%KAYITDIŞI%';";
-        public const string query_SelectAllSecondHandData = "SELECT * FROM imei_db WHERE durum LIKE '%kapatılmış%';";
+        public const string query_SelectAllReadyData = "SELECT * FROM imei_db WHERE durum = 'IMEI NUMARASI KAYITLI' AND kullanilmis = 0;";
+        public const string query_SelectAllUsedData = "SELECT * FROM imei_db WHERE kullanilmis = 1;";
+        public const string query_SelectAllClonedData = "SELECT * FROM imei_db WHERE durum LIKE '%KLON%';";
+        public const string query_SelectAllUnregisteredData = "SELECT * FROM imei_db WHERE durum LIKE '%KAYITDIŞI%';";
+        public const string query_SelectAllClosedData = "SELECT * FROM imei_db WHERE durum LIKE '%kapatılmış%';";
 
         // Written into kullanim_tarihi when a record is marked not used.
         public const string value_ImeiNotUsed = "";
