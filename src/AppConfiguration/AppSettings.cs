@@ -17,16 +17,11 @@ namespace AppConfiguration
 		{
 			get
 			{
-				object obj = ((ApplicationSettingsBase)this)[StringTable.Text293()];
-				if ((object)obj != null)
-				{
-					return (string)obj;
-				}
-				return null;
+				return (string)this[StringTable.Text293()];
 			}
 			set
 			{
-				((ApplicationSettingsBase)this)[StringTable.Text293()] = value;
+				this[StringTable.Text293()] = value;
 			}
 		}
 

@@ -3,7 +3,6 @@ using Resources;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using MiriRia;
 
 namespace MiriRia
 {
@@ -17,17 +16,17 @@ namespace MiriRia
 
 		private void TopFormLoad(object sender, EventArgs e)
 		{
-			if (this.record != null && this.record.imei != null && this.record.imei.ToString().Length == 15)
+			if (this.record != null && this.record.imei != null && this.record.imei.Length == 15)
 			{
 				// Split only when the IMEI string is exactly 15 characters: the first 14 go to the
 				// number box and the 15th to the check-digit box. Any other length leaves the
 				// designer defaults.
-				this.textEdit11.Text = this.record.imei.ToString().Substring(0, 14);
-				this.textEdit12.Text = this.record.imei.ToString().Substring(14, 1);
-				this.textEdit8.Text = this.record.durum.ToString();
-				this.textEdit7.Text = this.record.sorgu_tarihi.ToString();
-				this.textEdit6.Text = this.record.marka_model.ToString();
-				this.richTextBox1.Text = this.record.imei_not.ToString();
+				this.textEdit11.Text = this.record.imei.Substring(0, 14);
+				this.textEdit12.Text = this.record.imei.Substring(14, 1);
+				this.textEdit8.Text = this.record.durum;
+				this.textEdit7.Text = this.record.sorgu_tarihi;
+				this.textEdit6.Text = this.record.marka_model;
+				this.richTextBox1.Text = this.record.imei_not;
 				// Setting Checked here raises KullanilmisCheck, which fills the used-device and
 				// date boxes from the record when kullanilmis is true.
 				this.checkButton2.Checked = this.record.kullanilmis;
@@ -46,8 +45,8 @@ namespace MiriRia
 				// fresh toggle gets today's date instead.
 				if (this.record.kullanilmis)
 				{
-					this.textEdit1.Text = this.record.atilan_cihaz.ToString();
-					this.dateEdit1.Text = this.record.kullanim_tarihi.ToString();
+					this.textEdit1.Text = this.record.atilan_cihaz;
+					this.dateEdit1.Text = this.record.kullanim_tarihi;
 				}
 				else
 				{
@@ -102,10 +101,10 @@ namespace MiriRia
 		{
 			// This is the same length guard as the load, so a record that was never shown cannot
 			// be copied.
-			if (this.record != null && this.record.imei != null && this.record.imei.ToString().Length == 15)
+			if (this.record != null && this.record.imei != null && this.record.imei.Length == 15)
 			{
-				Clipboard.SetText(this.record.imei.ToString());
-				MessageBox.Show(StringTable.Text119() + this.record.imei.ToString(), StringTable.Text26(), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				Clipboard.SetText(this.record.imei);
+				MessageBox.Show(StringTable.Text119() + this.record.imei, StringTable.Text26(), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return;
 			}
 			MessageBox.Show(StringTable.Text120(), StringTable.Text35(), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -395,7 +394,7 @@ namespace MiriRia
 			base.Controls.Add(this.panelControl2);
 			base.Controls.Add(this.groupControl1);
 			base.Controls.Add(this.panelControl1);
-			base.IconOptions.Image = (Image)AppResources.AppIcon();
+			base.IconOptions.Image = AppResources.AppIcon();
 			base.MaximizeBox = false;
 			this.MaximumSize = new Size(530, 430);
 			this.MinimumSize = new Size(530, 430);

@@ -29,7 +29,7 @@ namespace MiriRia.Properties
 			Assembly executingAssembly = Assembly.GetExecutingAssembly();
 			if (executingAssembly != null)
 			{
-				((Control)titleLabel).Text = string.Format(StringTable.Text246() + executingAssembly.GetName().Version.Major.ToString() + StringTable.Text247() + executingAssembly.GetName().Version.Minor.ToString() + StringTable.Text247() + executingAssembly.GetName().Version.Build.ToString());
+				titleLabel.Text = string.Format(StringTable.Text246() + executingAssembly.GetName().Version.Major.ToString() + StringTable.Text247() + executingAssembly.GetName().Version.Minor.ToString() + StringTable.Text247() + executingAssembly.GetName().Version.Build.ToString());
 			}
 		}
 
@@ -50,53 +50,53 @@ namespace MiriRia.Properties
 			titleLabel = new LabelControl();
 			taglineLabel = new LabelControl();
 			descriptionLabel = new LabelControl();
-			((Control)this).SuspendLayout();
-			((AppearanceObject)titleLabel.Appearance).Font = new Font(StringTable.Text122(), 36f, FontStyle.Regular, GraphicsUnit.Point, (byte)162);
-			((AppearanceOptions)titleLabel.Appearance.Options).UseFont = true;
-			((AppearanceOptions)titleLabel.Appearance.Options).UseTextOptions = true;
-			((AppearanceObject)titleLabel.Appearance).TextOptions.HAlignment = HorzAlignment.Center;
+			this.SuspendLayout();
+			titleLabel.Appearance.Font = new Font(StringTable.Text122(), 36f, FontStyle.Regular, GraphicsUnit.Point, (byte)162);
+			titleLabel.Appearance.Options.UseFont = true;
+			titleLabel.Appearance.Options.UseTextOptions = true;
+			titleLabel.Appearance.TextOptions.HAlignment = HorzAlignment.Center;
 			titleLabel.AutoSizeMode = (LabelAutoSizeMode)1;
-			((Control)titleLabel).Dock = DockStyle.Top;
-			((Control)titleLabel).Location = new Point(0, 0);
-			((Control)titleLabel).Name = StringTable.Text52();
-			((Control)titleLabel).Size = new Size(585, 75);
-			((Control)titleLabel).TabIndex = 0;
-			((Control)titleLabel).Text = StringTable.Text388();
-			((AppearanceObject)taglineLabel.Appearance).Font = new Font(StringTable.Text122(), 11.25f, FontStyle.Bold, GraphicsUnit.Point, (byte)162);
-			((AppearanceObject)taglineLabel.Appearance).ForeColor = Color.FromArgb(255, 128, 0);
-			((AppearanceOptions)taglineLabel.Appearance.Options).UseFont = true;
-			((AppearanceOptions)taglineLabel.Appearance.Options).UseForeColor = true;
-			((AppearanceOptions)taglineLabel.Appearance.Options).UseTextOptions = true;
-			((AppearanceObject)taglineLabel.Appearance).TextOptions.HAlignment = HorzAlignment.Center;
+			titleLabel.Dock = DockStyle.Top;
+			titleLabel.Location = new Point(0, 0);
+			titleLabel.Name = StringTable.Text52();
+			titleLabel.Size = new Size(585, 75);
+			titleLabel.TabIndex = 0;
+			titleLabel.Text = StringTable.Text388();
+			taglineLabel.Appearance.Font = new Font(StringTable.Text122(), 11.25f, FontStyle.Bold, GraphicsUnit.Point, (byte)162);
+			taglineLabel.Appearance.ForeColor = Color.FromArgb(255, 128, 0);
+			taglineLabel.Appearance.Options.UseFont = true;
+			taglineLabel.Appearance.Options.UseForeColor = true;
+			taglineLabel.Appearance.Options.UseTextOptions = true;
+			taglineLabel.Appearance.TextOptions.HAlignment = HorzAlignment.Center;
 			taglineLabel.AutoSizeMode = (LabelAutoSizeMode)1;
-			((Control)taglineLabel).Dock = DockStyle.Top;
-			((Control)taglineLabel).Location = new Point(0, 75);
-			((Control)taglineLabel).Name = StringTable.Text71();
-			((Control)taglineLabel).Size = new Size(585, 22);
-			((Control)taglineLabel).TabIndex = 1;
-			((Control)taglineLabel).Text = StringTable.Text389();
-			((AppearanceObject)descriptionLabel.Appearance).Font = new Font(StringTable.Text122(), 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)162);
-			((AppearanceObject)descriptionLabel.Appearance).ForeColor = Color.DimGray;
-			((AppearanceOptions)descriptionLabel.Appearance.Options).UseFont = true;
-			((AppearanceOptions)descriptionLabel.Appearance.Options).UseForeColor = true;
-			((AppearanceOptions)descriptionLabel.Appearance.Options).UseTextOptions = true;
-			((AppearanceObject)descriptionLabel.Appearance).TextOptions.HAlignment = HorzAlignment.Center;
+			taglineLabel.Dock = DockStyle.Top;
+			taglineLabel.Location = new Point(0, 75);
+			taglineLabel.Name = StringTable.Text71();
+			taglineLabel.Size = new Size(585, 22);
+			taglineLabel.TabIndex = 1;
+			taglineLabel.Text = StringTable.Text389();
+			descriptionLabel.Appearance.Font = new Font(StringTable.Text122(), 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)162);
+			descriptionLabel.Appearance.ForeColor = Color.DimGray;
+			descriptionLabel.Appearance.Options.UseFont = true;
+			descriptionLabel.Appearance.Options.UseForeColor = true;
+			descriptionLabel.Appearance.Options.UseTextOptions = true;
+			descriptionLabel.Appearance.TextOptions.HAlignment = HorzAlignment.Center;
 			descriptionLabel.AutoSizeMode = (LabelAutoSizeMode)1;
-			((Control)descriptionLabel).Dock = DockStyle.Top;
-			((Control)descriptionLabel).Location = new Point(0, 97);
-			((Control)descriptionLabel).Name = StringTable.Text66();
-			((Control)descriptionLabel).Size = new Size(585, 115);
-			((Control)descriptionLabel).TabIndex = 2;
-			((Control)descriptionLabel).Text = resources.GetString(StringTable.Text390());
-			((ContainerControl)this).AutoScaleDimensions = new SizeF(6f, 13f);
-			((ContainerControl)this).AutoScaleMode = AutoScaleMode.Font;
-			((Control)this).Controls.Add((Control)(object)descriptionLabel);
-			((Control)this).Controls.Add((Control)(object)taglineLabel);
-			((Control)this).Controls.Add((Control)(object)titleLabel);
-			((Control)this).Name = StringTable.Text391();
-			((Control)this).Size = new Size(585, 218);
-			((UserControl)this).Load += Hakkimizda_Load;
-			((Control)this).ResumeLayout(false);
+			descriptionLabel.Dock = DockStyle.Top;
+			descriptionLabel.Location = new Point(0, 97);
+			descriptionLabel.Name = StringTable.Text66();
+			descriptionLabel.Size = new Size(585, 115);
+			descriptionLabel.TabIndex = 2;
+			descriptionLabel.Text = resources.GetString(StringTable.Text390());
+			this.AutoScaleDimensions = new SizeF(6f, 13f);
+			this.AutoScaleMode = AutoScaleMode.Font;
+			this.Controls.Add(descriptionLabel);
+			this.Controls.Add(taglineLabel);
+			this.Controls.Add(titleLabel);
+			this.Name = StringTable.Text391();
+			this.Size = new Size(585, 218);
+			this.Load += Hakkimizda_Load;
+			this.ResumeLayout(false);
 		}
 	}
 }
