@@ -11,8 +11,8 @@ namespace AppConfiguration
         // Skin settings file: <?xml version="1.0" encoding="utf-8"?><ayarlar><kaynak>skin</kaynak></ayarlar>
         public const string TemaYolu = "tema.xml";
         public const string TemaAdi = "Office 2019 Colorful";
-        public const string Encode = "1.0";
-        public const string SettingsFileName = "utf-8";
+        public const string XmlVersion = "1.0";
+        public const string XmlEncoding = "utf-8";
         public const string YerelName = "ayarlar";
         public const string Kaynak = "kaynak";
         public const string KaynakAdi = "SkinName";

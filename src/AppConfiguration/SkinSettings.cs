@@ -38,7 +38,7 @@ namespace AppConfiguration
             }
             else
             {
-                XmlNode declaration = doc.CreateXmlDeclaration(AppMessages.Encode, AppMessages.SettingsFileName, null);  
+                XmlNode declaration = doc.CreateXmlDeclaration(AppMessages.XmlVersion, AppMessages.XmlEncoding, null);  
                 doc.AppendChild(declaration);
 
                 XmlNode root = doc.CreateElement(AppMessages.YerelName);

@@ -352,8 +352,8 @@ namespace MiriRia
                     conn.Open();
                     DataTable dtData = new DataTable();
                     // The query text runs as given, with no parameters.
-                    var cmd = new SQLiteDataAdapter(query, conn);
-                    cmd.Fill(dtData);
+                    var adapter = new SQLiteDataAdapter(query, conn);
+                    adapter.Fill(dtData);
                     // A query with no rows returns null, not an empty table, and so does a failed
                     // query. Callers must check for null.
                     if (dtData.Columns.Count > 0 && dtData.Rows.Count > 0)

@@ -104,14 +104,13 @@ namespace MiriRia
             // a group or filter row, so the click is ignored.
             if (gridView_IMEIListe.FocusedRowHandle >= 0)
             {
-                string columnFieldName = ImeiQueryTool.field_imei;
-                object _imeiNo = gridView_IMEIListe.GetRowCellValue(gridView_IMEIListe.FocusedRowHandle, columnFieldName);
+                object imeiNo = gridView_IMEIListe.GetRowCellValue(gridView_IMEIListe.FocusedRowHandle, ImeiQueryTool.field_imei);
 
-                ImeiRecord queryImeiRecord = imeiDatabase.GetImei(_imeiNo.ToString());
+                ImeiRecord queryImeiRecord = imeiDatabase.GetImei(imeiNo.ToString());
                 // The record is re-read from the database, and the change goes ahead only if its
                 // imei matches the grid cell exactly. A stale or filtered row that no longer maps
                 // to a stored record is silently ignored.
-                if (queryImeiRecord != null && queryImeiRecord.imei == _imeiNo.ToString())
+                if (queryImeiRecord != null && queryImeiRecord.imei == imeiNo.ToString())
                 {
                     // This handler clears the used flag and writes the not-used value into the
                     // usage date.
@@ -131,11 +130,10 @@ namespace MiriRia
         {
             if (gridView_IMEIListe.FocusedRowHandle >= 0)
             {
-                string columnFieldName = ImeiQueryTool.field_imei;
-                object _imeiNo = gridView_IMEIListe.GetRowCellValue(gridView_IMEIListe.FocusedRowHandle, columnFieldName);
+                object imeiNo = gridView_IMEIListe.GetRowCellValue(gridView_IMEIListe.FocusedRowHandle, ImeiQueryTool.field_imei);
 
-                ImeiRecord queryImeiRecord = imeiDatabase.GetImei(_imeiNo.ToString());
-                if (queryImeiRecord != null && queryImeiRecord.imei == _imeiNo.ToString())
+                ImeiRecord queryImeiRecord = imeiDatabase.GetImei(imeiNo.ToString());
+                if (queryImeiRecord != null && queryImeiRecord.imei == imeiNo.ToString())
                 {
                     // This handler sets the used flag and stamps the current time in
                     // value_DateFormat.
@@ -155,8 +153,7 @@ namespace MiriRia
         {
             if (gridView_IMEIListe.FocusedRowHandle >= 0)
             {
-                string columnFieldName = ImeiQueryTool.field_imei;
-                object selectedImei = gridView_IMEIListe.GetRowCellValue(gridView_IMEIListe.FocusedRowHandle, columnFieldName);
+                object selectedImei = gridView_IMEIListe.GetRowCellValue(gridView_IMEIListe.FocusedRowHandle, ImeiQueryTool.field_imei);
                 // A null cell shows a warning instead of copying. The warning is shown only when
                 // popups are enabled, so otherwise the click does nothing visible.
                 if (selectedImei != null)
@@ -177,8 +174,7 @@ namespace MiriRia
         {
             if (gridView_IMEIListe.FocusedRowHandle >= 0)
             {
-                string columnFieldName = ImeiQueryTool.field_imei;
-                object imeiFromList = gridView_IMEIListe.GetRowCellValue(gridView_IMEIListe.FocusedRowHandle, columnFieldName);
+                object imeiFromList = gridView_IMEIListe.GetRowCellValue(gridView_IMEIListe.FocusedRowHandle, ImeiQueryTool.field_imei);
                 // Only a 15-character imei opens the dialog. Shorter or longer values, or a null
                 // cell, make a double-click do nothing.
                 if (imeiFromList != null && imeiFromList.ToString().Length == 15)

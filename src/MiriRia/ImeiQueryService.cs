@@ -116,7 +116,7 @@ namespace MiriRia
             var captchaReq = doc.DocumentNode.SelectSingleNode(Resources.StringTable.Text400());
 
             // The presence of the captcha node alone decides whether the user is prompted.
-            _captchaInit = captchaReq != null ? true : false;
+            _captchaInit = captchaReq != null;
 
             if (_captchaInit)
             {
@@ -128,9 +128,9 @@ namespace MiriRia
             }
         }
 
-        private async Task CheckAndHandleCaptcha(HtmlNode code)
+        private async Task CheckAndHandleCaptcha(HtmlNode captchaNode)
         {
-            string img_url = code.GetAttributeValue(Resources.StringTable.Text401(), Resources.StringTable.Text14());
+            string img_url = captchaNode.GetAttributeValue(Resources.StringTable.Text401(), Resources.StringTable.Text14());
             // Relative image paths are resolved against the query page URL so the download uses an
             // absolute address.
             if (!img_url.StartsWith(Resources.StringTable.Text402()))
@@ -279,7 +279,7 @@ namespace MiriRia
         {
             // The form field names come from the string table and must match the server's form.
             // The token is the one read in InitializeSessionAsync.
-            var row = new Dictionary<string, string>
+            var formFields = new Dictionary<string, string>
             {
                 { Resources.StringTable.Text159(), imei },
                 { Resources.StringTable.Text405(), _requestVerificationToken },
@@ -287,7 +287,7 @@ namespace MiriRia
                 { Resources.StringTable.Text407(), Resources.StringTable.Text341() }
             };
 
-            var response = await _httpClient.PostAsync(ConfigSettings.ToImeiQueryHost(Resources.StringTable.Text408()), new FormUrlEncodedContent(row), _cancellationToken);
+            var response = await _httpClient.PostAsync(ConfigSettings.ToImeiQueryHost(Resources.StringTable.Text408()), new FormUrlEncodedContent(formFields), _cancellationToken);
             response.EnsureSuccessStatusCode();
 
             var content = await response.Content.ReadAsStringAsync();
@@ -331,14 +331,14 @@ namespace MiriRia
                 throw new Exception(Resources.StringTable.Text232());
 
             result.Success = true;
-            var rows = tableNode.SelectNodes(Resources.StringTable.Text233());
-            // Label and value cells alternate, so rows are read in pairs: with 6 cells, i takes 0,
-            // 2 and 4. An odd cell count makes rows[i + 1] go out of range. If the selector
+            var cells = tableNode.SelectNodes(Resources.StringTable.Text233());
+            // Label and value cells alternate, so cells are read in pairs: with 6 cells, i takes 0,
+            // 2 and 4. An odd cell count makes cells[i + 1] go out of range. If the selector
             // matches nothing, SelectNodes returns null and Count throws.
-            for (int i = 0; i < rows.Count; i += 2)
+            for (int i = 0; i < cells.Count; i += 2)
             {
-                var label = rows[i].InnerText.Trim();
-                var value = rows[i + 1].InnerText.Trim();
+                var label = cells[i].InnerText.Trim();
+                var value = cells[i + 1].InnerText.Trim();
 
                 if (label == Resources.StringTable.Text234())
                 {

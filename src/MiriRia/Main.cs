@@ -31,10 +31,10 @@ namespace MiriRia
 
         private void Main_Load(object sender, EventArgs e)
         {
-            var version = Assembly.GetExecutingAssembly();
-            if (version != null)
+            var assembly = Assembly.GetExecutingAssembly();
+            if (assembly != null)
             {
-                this.Text = string.Format(AppMessages.AppName + version.GetName().Version.Major.ToString() + "." + version.GetName().Version.Minor.ToString() + "." + version.GetName().Version.Build.ToString() + AppMessages.TitleBarText);
+                this.Text = string.Format(AppMessages.AppName + assembly.GetName().Version.Major.ToString() + "." + assembly.GetName().Version.Minor.ToString() + "." + assembly.GetName().Version.Build.ToString() + AppMessages.TitleBarText);
             }
 
 
