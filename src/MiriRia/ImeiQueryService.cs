@@ -156,7 +156,7 @@ namespace MiriRia
                         // handle is never created, the loop never ends.
                         while (!mainForm.IsHandleCreated)
                         {
-                            System.Threading.Thread.Sleep(50); // Allow handle to be created
+                            Thread.Sleep(50); // Allow handle to be created
                         }
                         if (mainForm.InvokeRequired)
                         {
